@@ -20,7 +20,7 @@ namespace Belvino.Tests
         public BelvinoLABServiceClientTests()
         {
             var adres = "http://127.0.0.1:" + BosPort() + "/BelvinoLABService.svc";
-            _sunucu = new BelvinoLabSunucu(adres, "LabVerisi.json", Lab());
+            _sunucu = new BelvinoLabSunucu(adres, "http://127.0.0.1:" + BosPort() + "/", "LabVerisi.json", Lab());
             _istemci = new BelvinoLABServiceClient(new BasicHttpBinding(), new EndpointAddress(adres));
         }
 
