@@ -40,13 +40,26 @@ namespace BelvinoLab
                 && s.TetkikOrnekNumarasi == tetkikOrnekNumarasi && s.TetkikNo == tetkikNo) > 0);
         }
 
-        public TetkikSonucKaydetCevap TetkikSonucKaydet(TetkikSonucKaydetTalep TalepKumesi)
+        /// <summary>
+        /// Runs one operation under the state's lock; with wrong or missing lab credentials the reply
+        /// carries only that status and nothing changes.
+        /// </summary>
+        private TCevap Yanit<TCevap>(LaboratuvarBilgi lab, Func<ServisDurumBilgi, TCevap> yeni, Action<TCevap> islem)
         {
             lock (_veri)
             {
-                var cevap = new TetkikSonucKaydetCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
+                var durum = Giris(lab);
+                var cevap = yeni(durum);
+                if (durum.DurumKodu == Basarili)
+                    islem(cevap);
+                return cevap;
+            }
+        }
+
+        public TetkikSonucKaydetCevap TetkikSonucKaydet(TetkikSonucKaydetTalep TalepKumesi)
+        {
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new TetkikSonucKaydetCevap { ServisDurumBilgisi = d }, cevap =>
+            {
                 foreach (var sonuc in TalepKumesi.TetkikSonucListesi ?? new HastaTetkikSonuc[0])
                     _veri.Sonuclar.Add(new KayitliSonuc { HastaKayitNo = TalepKumesi.HastaKayitNo, TetkikOrnekNumarasi = TalepKumesi.TetkikOrnekNumarasi, TetkikNo = sonuc.TetkikNo, Sonuc = sonuc });
                 foreach (var o in TalepKumesi.TetkikSonucuOnaylayanlar ?? new TetkikSonucuOnaylayan[0])
@@ -55,45 +68,33 @@ namespace BelvinoLab
                     _veri.Sonuclar.Add(new KayitliSonuc { HastaKayitNo = TalepKumesi.HastaKayitNo, TetkikOrnekNumarasi = TalepKumesi.TetkikOrnekNumarasi, Sonuc = onaylayan });
                 }
                 cevap.ServisIslemNo = _veri.YeniIslemNo();
-                return cevap;
-            }
+            });
         }
 
         public TetkikSonucSilCevap TetkikSonucSil(TetkikSonucSilTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new TetkikSonucSilCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new TetkikSonucSilCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
                 cevap.ServisDurumBilgisi = SonucSil<HastaTetkikSonuc>(TalepKumesi.HastaKayitNo, TalepKumesi.TetkikOrnekNumarasi, TalepKumesi.TetkikNo);
                 if (cevap.ServisDurumBilgisi.DurumKodu == Basarili)
                     cevap.ServisIslemNo = _veri.YeniIslemNo();
-                return cevap;
-            }
+            });
         }
 
         public KulturADTSonucSilCevap KulturADTSonucSil(KulturADTSonucSilTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new KulturADTSonucSilCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new KulturADTSonucSilCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
                 cevap.ServisDurumBilgisi = SonucSil<KulturADTSonuc>(TalepKumesi.HastaKayitNo, TalepKumesi.TetkikOrnekNumarasi, TalepKumesi.TetkikNo);
                 if (cevap.ServisDurumBilgisi.DurumKodu == Basarili)
                     cevap.ServisIslemNo = _veri.YeniIslemNo();
-                return cevap;
-            }
+            });
         }
 
         public OrnekNumarasinaKayitliTetkikleriGetirCevap OrnekNumarasinaKayitliTetkikleriGetir(OrnekNumarasinaKayitliTetkikleriGetirTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new OrnekNumarasinaKayitliTetkikleriGetirCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new OrnekNumarasinaKayitliTetkikleriGetirCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
                 IstekKap kap;
                 var istek = _veri.OrnekNumarasiylaBul(TalepKumesi.TetkikOrnekNumarasi, out kap);
                 cevap.ServisDurumBilgisi = Durum(istek != null);
@@ -102,8 +103,7 @@ namespace BelvinoLab
                     cevap.HastaKayitNo = istek.HastaKayitNo;
                     cevap.TetkikListesi = _veri.KapTetkikleri(kap);
                 }
-                return cevap;
-            }
+            });
         }
 
         /// <summary>
@@ -151,11 +151,8 @@ namespace BelvinoLab
 
         public BugunIstenmisTumYeniTetkikleriGetirCevap BugunIstenmisTumYeniTetkikleriGetir(BugunIstenmisTumYeniTetkikleriGetirTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new BugunIstenmisTumYeniTetkikleriGetirCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new BugunIstenmisTumYeniTetkikleriGetirCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
                 var sonTalep = string.IsNullOrEmpty(TalepKumesi.SonTalepZamani) ? DateTime.MinValue
                     : DateTime.Parse(TalepKumesi.SonTalepZamani, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
                 var gunluk = GunlukOrnekler((i, k) => (TalepKumesi.MerkezCKYSKodu == null || i.CKYSKodu == TalepKumesi.MerkezCKYSKodu) && k.OrnekKayitZamani > sonTalep);
@@ -170,17 +167,13 @@ namespace BelvinoLab
                 cevap.TetkikIstemSebepleri = gunluk.TetkikIstemSebepleri;
                 cevap.TetkikIstemSebepleriListesi = gunluk.TetkikIstemSebepleriListesi;
                 cevap.TetkikListesi = gunluk.TetkikListesi;
-                return cevap;
-            }
+            });
         }
 
         public BugunIstenmisHastayaAitTetkikleriGetirCevap BugunIstenmisHastayaAitTetkikleriGetir(BugunIstenmisHastayaAitTetkikleriGetirTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new BugunIstenmisHastayaAitTetkikleriGetirCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new BugunIstenmisHastayaAitTetkikleriGetirCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
                 var gunluk = GunlukOrnekler((i, k) => i.Hasta.TCKimlikNo == TalepKumesi.HastaTCKimlikNo);
                 cevap.HastaBilgileri = gunluk.HastaListesi.FirstOrDefault();
                 cevap.BirimListesi = gunluk.BirimListesi;
@@ -192,56 +185,41 @@ namespace BelvinoLab
                 cevap.TetkikIstemSebepleri = gunluk.TetkikIstemSebepleri;
                 cevap.TetkikIstemSebepleriListesi = gunluk.TetkikIstemSebepleriListesi;
                 cevap.TetkikListesi = gunluk.TetkikListesi;
-                return cevap;
-            }
+            });
         }
 
         public OrnekVermeZamaniKaydetCevap OrnekVermeZamaniKaydet(OrnekVermeZamaniKaydetTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new OrnekVermeZamaniKaydetCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new OrnekVermeZamaniKaydetCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
                 var kap = _veri.NumuneZamaniKaydet(TalepKumesi.HastaKayitNo, TalepKumesi.KapTurKodu, TalepKumesi.TetkikOrnekNumarasi, TalepKumesi.OrnekVermeZamani);
                 cevap.ServisDurumBilgisi = Durum(kap != null);
                 if (kap != null)
                     cevap.ServisIslemNo = _veri.YeniIslemNo();
-                return cevap;
-            }
+            });
         }
 
         public LabTarafindanCalisilanTetkikListesiniGetirCevap LabTarafindanCalisilanTetkikListesiniGetir(LabTarafindanCalisilanTetkikListesiniGetirTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new LabTarafindanCalisilanTetkikListesiniGetirCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new LabTarafindanCalisilanTetkikListesiniGetirCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu == Basarili)
-                    cevap.TetkikListesi = _veri.Tetkikler;
-                return cevap;
-            }
+                cevap.TetkikListesi = _veri.Tetkikler;
+            });
         }
 
         public RezerveOrnekNumarasiKaydetCevap RezerveOrnekNumarasiKaydet(RezerveOrnekNumarasiKaydetTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new RezerveOrnekNumarasiKaydetCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new RezerveOrnekNumarasiKaydetCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
                 _veri.Rezerve(TalepKumesi.OrnekKapTurKodu).AddRange(TalepKumesi.TetkikOrnekNumaralari ?? new string[0]);
                 cevap.ServisIslemNo = _veri.YeniIslemNo();
-                return cevap;
-            }
+            });
         }
 
         public HekimHastaIletisimBilgileriniGetirCevap HekimHastaIletisimBilgileriniGetir(HekimHastaIletisimBilgileriniGetirTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new HekimHastaIletisimBilgileriniGetirCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new HekimHastaIletisimBilgileriniGetirCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
                 var istek = _veri.Bul(TalepKumesi.HastaKayitNo);
                 cevap.ServisDurumBilgisi = Durum(istek != null);
                 if (istek != null)
@@ -251,53 +229,39 @@ namespace BelvinoLab
                     cevap.HekimEPosta = istek.HekimEPosta;
                     cevap.HekimTelefon = istek.HekimTelefon;
                 }
-                return cevap;
-            }
+            });
         }
 
         public KalanRezerveOrnekNumaraSayisiniGetirCevap KalanRezerveOrnekNumaraSayisiniGetir(KalanRezerveOrnekNumaraSayisiniGetirTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new KalanRezerveOrnekNumaraSayisiniGetirCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new KalanRezerveOrnekNumaraSayisiniGetirCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
                 foreach (var tur in _veri.OrnekKapTurleri)
                     tur.KalanOrnekNumarasiSayisi = _veri.Rezerve(tur.OrnekKapTurKodu).Count;
                 cevap.OrnekKapTurListesi = _veri.OrnekKapTurleri;
-                return cevap;
-            }
+            });
         }
 
         public NumuneReddedilmeSebepleriListesiGetirCevap NumuneReddedilmeSebepleriListesiGetir(NumuneReddedilmeSebepleriListesiGetirTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new NumuneReddedilmeSebepleriListesiGetirCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new NumuneReddedilmeSebepleriListesiGetirCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu == Basarili)
-                    cevap.NumuneReddedilmeSebebiListesi = _veri.NumuneReddedilmeSebepleri;
-                return cevap;
-            }
+                cevap.NumuneReddedilmeSebebiListesi = _veri.NumuneReddedilmeSebepleri;
+            });
         }
 
         public ServisDurumBilgileriGetirCevap ServisDurumBilgileriListesiGetir(ServisDurumBilgileriGetirTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new ServisDurumBilgileriGetirCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new ServisDurumBilgileriGetirCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu == Basarili)
-                    cevap.ServisDurumBilgileriListesi = _veri.ServisDurumBilgileri;
-                return cevap;
-            }
+                cevap.ServisDurumBilgileriListesi = _veri.ServisDurumBilgileri;
+            });
         }
 
         public OrnekVerecekHastaListesiGetirCevap OrnekVerecekHastaListesiGetir(OrnekVerecekHastaListesiGetirTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new OrnekVerecekHastaListesiGetirCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new OrnekVerecekHastaListesiGetirCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
                 var gun = (TalepKumesi.TetkikIstemTarihi ?? DateTime.Today).Date;
                 cevap.OVHastaListesi = _veri.Istekler
                     .Where(i => i.IstemZamani.Date == gun && (TalepKumesi.CKYSKodu == null || i.CKYSKodu == TalepKumesi.CKYSKodu))
@@ -306,17 +270,13 @@ namespace BelvinoLab
                         Ad = i.Hasta.Ad, Cinsiyet = i.Hasta.Cinsiyet, DogumTarihi = i.Hasta.DogumTarihi, HastaKayıtNo = (int)i.HastaKayitNo,
                         HekimAd = i.Hekim.Ad, HekimSoyad = i.Hekim.Soyad, Soyad = i.Hasta.Soyad, TCKimlikNo = i.Hasta.TCKimlikNo
                     }).ToArray();
-                return cevap;
-            }
+            });
         }
 
         public HastaOrnekKapListesiGetirCevap HastaOrnekKapListesiGetir(HastaOrnekKapListesiGetirTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new HastaOrnekKapListesiGetirCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new HastaOrnekKapListesiGetirCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
                 var istek = _veri.Bul(TalepKumesi.HastaKayitNo);
                 cevap.ServisDurumBilgisi = Durum(istek != null);
                 if (istek != null)
@@ -327,21 +287,17 @@ namespace BelvinoLab
                         KapTurAdi = _veri.KapTurAdi(k.OrnekKapTurKodu), KapTurKodu = k.OrnekKapTurKodu.ToString(), Laboratuvar = _veri.LaboratuvarAdi
                     }).ToArray();
                 }
-                return cevap;
-            }
+            });
         }
 
         public HastaOrnekKapVeTetkikListesiGetirCevap HastaOrnekKapVeTetkikListesiGetir(HastaOrnekKapVeTetkikListesiGetirTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new HastaOrnekKapVeTetkikListesiGetirCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new HastaOrnekKapVeTetkikListesiGetirCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
                 var istek = _veri.Bul(TalepKumesi.HastaKayitNo);
                 cevap.ServisDurumBilgisi = Durum(istek != null);
                 if (istek == null)
-                    return cevap;
+                    return;
                 var hasta = istek.Hasta;
                 cevap.HastaKayitNo = istek.HastaKayitNo;
                 cevap.HastaBilgileri = new HastaBilgi { Ad = hasta.Ad, Cinsiyet = hasta.Cinsiyet, DogumTarihi = hasta.DogumTarihi, Soyad = hasta.Soyad, TCKimlikNo = hasta.TCKimlikNo };
@@ -355,22 +311,18 @@ namespace BelvinoLab
                     TetkikOrnekNumarasi = k.TetkikOrnekNumarasi,
                     KapTetkikListesi = _veri.KapTetkikleri(k).Select(t => new KapTetkik { LoincKodu = t.LoincKodu, SutKodu = t.SutKodu, TetkikAdi = t.Adi, TetkikNo = t.TetkikNo }).ToArray()
                 }).ToArray();
-                return cevap;
-            }
+            });
         }
 
         public YazdirilacakBarkodBilgileriGetirCevap YazdirilacakBarkodBilgileriGetir(YazdirilacakBarkodBilgileriGetirTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new YazdirilacakBarkodBilgileriGetirCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new YazdirilacakBarkodBilgileriGetirCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
                 var istek = _veri.Bul(TalepKumesi.HastaKayitNo);
                 var kap = istek == null ? null : istek.Kaplar.FirstOrDefault(k => k.OrnekKapTurKodu.ToString() == TalepKumesi.KapTurKodu);
                 cevap.ServisDurumBilgisi = Durum(kap != null);
                 if (kap == null)
-                    return cevap;
+                    return;
                 cevap.TetkikOrnekNumarasi = _veri.NumaraVer(kap);
                 cevap.KapTurKodu = TalepKumesi.KapTurKodu;
                 cevap.KapTurAdi = _veri.KapTurAdi(kap.OrnekKapTurKodu);
@@ -379,44 +331,32 @@ namespace BelvinoLab
                 cevap.HastaTCKimlikNo = istek.Hasta.TCKimlikNo;
                 cevap.DogumTarihi = istek.Hasta.DogumTarihi;
                 cevap.Cinsiyet = istek.Hasta.Cinsiyet;
-                return cevap;
-            }
+            });
         }
 
         public KulturADTSonucKaydetCevap KulturADTSonucKaydet(KulturADTSonucKaydetTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new KulturADTSonucKaydetCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new KulturADTSonucKaydetCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
                 foreach (var sonuc in TalepKumesi.KulturADTSonucListesi ?? new KulturADTSonuc[0])
                     _veri.Sonuclar.Add(new KayitliSonuc { HastaKayitNo = TalepKumesi.HastaKayitNo, TetkikOrnekNumarasi = TalepKumesi.TetkikOrnekNumarasi, TetkikNo = sonuc.TetkikNo, Sonuc = sonuc });
                 cevap.ServisIslemNo = _veri.YeniIslemNo();
-                return cevap;
-            }
+            });
         }
 
         public DosyaKaydetCevap DosyaKaydet(DosyaKaydetTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new DosyaKaydetCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new DosyaKaydetCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
                 _veri.Sonuclar.Add(new KayitliSonuc { HastaKayitNo = TalepKumesi.HastaKayitNo, TetkikOrnekNumarasi = TalepKumesi.TetkikOrnekNumarasi, TetkikNo = TalepKumesi.TetkikNo, Sonuc = TalepKumesi.Dosya });
                 cevap.ServisIslemNo = _veri.YeniIslemNo();
-                return cevap;
-            }
+            });
         }
 
         public NumuneKabulIptalCevap NumuneKabulIptal(NumuneKabulIptalTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new NumuneKabulIptalCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new NumuneKabulIptalCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
                 var istek = _veri.Bul(TalepKumesi.HastaKayitNo);
                 var kabuller = istek == null ? new IstekKap[0] : istek.Kaplar.Where(k => k.OrnekVermeZamani != DateTime.MinValue).ToArray();
                 foreach (var kap in kabuller)
@@ -424,22 +364,17 @@ namespace BelvinoLab
                 cevap.ServisDurumBilgisi = Durum(kabuller.Length > 0);
                 if (kabuller.Length > 0)
                     cevap.ServisIslemNo = _veri.YeniIslemNo();
-                return cevap;
-            }
+            });
         }
 
         public TetkikSonucGetirCevap TetkikSonucGetir(TetkikSonucGetirTalep TalepKumesi)
         {
-            lock (_veri)
+            return Yanit(TalepKumesi.LaboratuvarBilgileri, d => new TetkikSonucGetirCevap { ServisDurumBilgisi = d }, cevap =>
             {
-                var cevap = new TetkikSonucGetirCevap { ServisDurumBilgisi = Giris(TalepKumesi.LaboratuvarBilgileri) };
-                if (cevap.ServisDurumBilgisi.DurumKodu != Basarili)
-                    return cevap;
                 var kayitli = _veri.Sonuclar.Where(s => s.HastaKayitNo == TalepKumesi.HastaKayitNo).Select(s => s.Sonuc).ToList();
                 cevap.TetkikSonucListesi = kayitli.OfType<HastaTetkikSonuc>().ToArray();
                 cevap.TetkikSonucuOnaylayanListesi = kayitli.OfType<HastaTetkikSonucuOnaylayan>().ToArray();
-                return cevap;
-            }
+            });
         }
     }
 }
