@@ -65,7 +65,14 @@ namespace BelvinoLab
                 {
                     return;
                 }
-                Yanitla(baglam);
+                try
+                {
+                    Yanitla(baglam);
+                }
+                catch (ObjectDisposedException)
+                {
+                    // Mono's listener has answered this request itself (411 for a POST with no body).
+                }
             }
         }
 
@@ -82,8 +89,19 @@ namespace BelvinoLab
                     kod = HttpStatusCode.NotFound;
                 else if (yol != TokenYolu && !(yetki.StartsWith("Bearer ") && _tokenlar.Contains(yetki.Substring(7))))
                     kod = HttpStatusCode.Unauthorized;
-                else if ((cevap = islem(baglam.Request.InputStream)) == null)
-                    kod = HttpStatusCode.Unauthorized;
+                else
+                {
+                    try
+                    {
+                        if ((cevap = islem(baglam.Request.InputStream)) == null)
+                            kod = HttpStatusCode.Unauthorized;
+                    }
+                    catch (Exception)
+                    {
+                        // A body that is not the operation's request: 400, and the stand-in goes on serving.
+                        kod = HttpStatusCode.BadRequest;
+                    }
+                }
             }
             baglam.Response.StatusCode = (int)kod;
             if (cevap != null)
