@@ -104,20 +104,22 @@ namespace RalleZa.BelvinoRest
                 if (bearerToken != null)
                     istek.Headers.Authorization = new AuthenticationHeaderValue("Bearer", bearerToken);
 
-                var cevapMesaj = _http.SendAsync(istek).GetAwaiter().GetResult();
-                var cevapGovde = cevapMesaj.Content.ReadAsStringAsync().GetAwaiter().GetResult();
+                using (var cevapMesaj = _http.SendAsync(istek).GetAwaiter().GetResult())
+                {
+                    var cevapGovde = cevapMesaj.Content.ReadAsStringAsync().GetAwaiter().GetResult();
 
-                try { System.IO.File.AppendAllText(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "belvino_token_debug.log"), DateTime.Now.ToString("HH:mm:ss.fff") + " " + endpointPath + " bearer=" + (bearerToken != null ? bearerToken.Substring(0, Math.Min(12, bearerToken.Length)) + "..." : "yok") + " HTTP=" + (int)cevapMesaj.StatusCode + " Cevap=" + (endpointPath == AuthTokenPath ? "***" : cevapGovde) + Environment.NewLine); } catch { }
+                    try { System.IO.File.AppendAllText(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "belvino_token_debug.log"), DateTime.Now.ToString("HH:mm:ss.fff") + " " + endpointPath + " bearer=" + (bearerToken != null ? "var" : "yok") + " HTTP=" + (int)cevapMesaj.StatusCode + Environment.NewLine); } catch { }
                 
-                if (!cevapMesaj.IsSuccessStatusCode)
-                {
-                    throw new BelvinoHttpException(cevapMesaj.StatusCode, endpointPath, cevapGovde);
-                }
+                    if (!cevapMesaj.IsSuccessStatusCode)
+                    {
+                        throw new BelvinoHttpException(cevapMesaj.StatusCode, endpointPath, cevapGovde);
+                    }
 
-                using (var okumaMs = new MemoryStream(Encoding.UTF8.GetBytes(cevapGovde)))
-                {
-                    var ser = new DataContractJsonSerializer(typeof(TRes));
-                    return (TRes)ser.ReadObject(okumaMs);
+                    using (var okumaMs = new MemoryStream(Encoding.UTF8.GetBytes(cevapGovde)))
+                    {
+                        var ser = new DataContractJsonSerializer(typeof(TRes));
+                        return (TRes)ser.ReadObject(okumaMs);
+                    }
                 }
             }
         }

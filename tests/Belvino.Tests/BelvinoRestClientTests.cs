@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
+using System.Text;
 using BelvinoLab;
 using RalleZa.BelvinoRest;
 using Xunit;
@@ -111,6 +113,21 @@ namespace Belvino.Tests
             Assert.Equal(1, cevap.Data.KapTurKodu);
             Assert.Equal(10000000278, cevap.Data.HastaBilgileri.TcKimlikNo);
             Assert.Equal("Şahin", cevap.Data.HekimBilgisi.Soyadi);
+        }
+
+        [Fact]
+        public void BarkodTetkikGetir_HastaBilgileriGunlugeYazilmaz()
+        {
+            var gunluk = Path.Combine(Path.GetTempPath(), "belvino_token_debug.log");
+            var onceki = File.Exists(gunluk) ? (int)new FileInfo(gunluk).Length : 0;
+
+            Barkod("100000000002");
+
+            var bayt = File.ReadAllBytes(gunluk);
+            var yeni = Encoding.UTF8.GetString(bayt, onceki, bayt.Length - onceki);
+            Assert.Contains("BarkodTetkikGetir", yeni);
+            Assert.DoesNotContain("10000000278", yeni);
+            Assert.DoesNotContain("Demir", yeni);
         }
 
         [Fact]
