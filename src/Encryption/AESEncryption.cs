@@ -12,15 +12,15 @@ namespace Encryption
             return encryptSHA1(encryptMD5(plainText));
         }
 
-        public static string decrypt(string plainText)
+        public static string decrypt(string cipherText)
         {
-            return decryptMD5(decryptSHA1(plainText));
+            return decryptMD5(decryptSHA1(cipherText));
         }
 
         private static string encryptSHA1(string PlainText)
         {
             string passKey = "SHA1_PASS_KEY_PLACEHOLDER";
-            string cosBolt = "SHA1_SALT_PLACEHOLDER";
+            string saltValue = "SHA1_SALT_PLACEHOLDER";
             string hashName = "SHA1";
             int iterations = 2;
             string ivStr = "*A8%k2$G4!u3{N2,";
@@ -30,7 +30,7 @@ namespace Encryption
                 return "";
 
             byte[] initVectorBytes = Encoding.ASCII.GetBytes(ivStr);
-            byte[] SaltValueBytes = Encoding.ASCII.GetBytes(cosBolt);
+            byte[] SaltValueBytes = Encoding.ASCII.GetBytes(saltValue);
             byte[] plainTextBytes = Encoding.UTF8.GetBytes(PlainText);
 
             PasswordDeriveBytes password = new PasswordDeriveBytes(passKey, SaltValueBytes, hashName, iterations);
@@ -62,7 +62,7 @@ namespace Encryption
         private static string encryptMD5(string PlainText)
         {
             string passKey = "MD5_PASS_KEY_PLACEHOLDER";
-            string cosBolt = "MD5_SALT_PLACEHOLDER";
+            string saltValue = "MD5_SALT_PLACEHOLDER";
             string hashName = "MD5";
             int iterations = 2;
             string ivStr = "E3*J3J1%1K16,K17";
@@ -72,7 +72,7 @@ namespace Encryption
                 return "";
 
             byte[] initVectorBytes = Encoding.ASCII.GetBytes(ivStr);
-            byte[] SaltValueBytes = Encoding.ASCII.GetBytes(cosBolt);
+            byte[] SaltValueBytes = Encoding.ASCII.GetBytes(saltValue);
             byte[] plainTextBytes = Encoding.UTF8.GetBytes(PlainText);
 
             PasswordDeriveBytes password = new PasswordDeriveBytes(passKey, SaltValueBytes, hashName, iterations);
@@ -104,7 +104,7 @@ namespace Encryption
         private static string decryptSHA1(string CipherText)
         {
             string passKey = "SHA1_PASS_KEY_PLACEHOLDER";
-            string cosBolt = "SHA1_SALT_PLACEHOLDER";
+            string saltValue = "SHA1_SALT_PLACEHOLDER";
             string hashName = "SHA1";
             int iterations = 2;
             string ivStr = "*A8%k2$G4!u3{N2,";
@@ -114,7 +114,7 @@ namespace Encryption
                 return "";
 
             byte[] initVectorBytes = Encoding.ASCII.GetBytes(ivStr);
-            byte[] SaltValueBytes = Encoding.ASCII.GetBytes(cosBolt);
+            byte[] SaltValueBytes = Encoding.ASCII.GetBytes(saltValue);
             byte[] cipherTextBytes = Convert.FromBase64String(CipherText);
 
             PasswordDeriveBytes password = new PasswordDeriveBytes(passKey, SaltValueBytes, hashName, iterations);
@@ -145,7 +145,7 @@ namespace Encryption
         private static string decryptMD5(string CipherText)
         {
             string passKey = "MD5_PASS_KEY_PLACEHOLDER";
-            string cosBolt = "MD5_SALT_PLACEHOLDER";
+            string saltValue = "MD5_SALT_PLACEHOLDER";
             string hashName = "MD5";
             int iterations = 2;
             string ivStr = "E3*J3J1%1K16,K17";
@@ -155,7 +155,7 @@ namespace Encryption
                 return "";
 
             byte[] initVectorBytes = Encoding.ASCII.GetBytes(ivStr);
-            byte[] SaltValueBytes = Encoding.ASCII.GetBytes(cosBolt);
+            byte[] SaltValueBytes = Encoding.ASCII.GetBytes(saltValue);
             byte[] cipherTextBytes = Convert.FromBase64String(CipherText);
 
             PasswordDeriveBytes password = new PasswordDeriveBytes(passKey, SaltValueBytes, hashName, iterations);
