@@ -2,12 +2,12 @@ using System.Runtime.Serialization;
 
 namespace RalleZa.BelvinoRest
 {
+    /// <summary>
+    /// Token sign-in request; each Name must match the service's JSON key exactly.
+    /// </summary>
     [DataContract]
     public class LaboratuvarTokenTalep
     {
-        /// <summary>
-        /// Token sign-in request; each Name must match the service's JSON key exactly.
-        /// </summary>
         [DataMember(Name = "birimKodu")]
         public long BirimKodu { get; set; }
 
